@@ -13,8 +13,8 @@ public class FishMover : MonoBehaviour
             return;
 
         // Look towards target
-        Quaternion targetPos = Quaternion.LookRotation(target.position - transform.position);
-        transform.rotation = Quaternion.Slerp(transform.rotation, targetPos, Time.deltaTime * damping);
+        Quaternion targetRotation = Quaternion.LookRotation(target.position - transform.position);
+        transform.rotation = Quaternion.Slerp(transform.rotation, targetRotation, Time.deltaTime * damping);
 
         // Move forward
         transform.Translate(0, 0, Time.deltaTime * speed);
